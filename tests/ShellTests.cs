@@ -24,9 +24,14 @@ public static string Run(params string[] lines)
 	return output.ToString();
 }
 
+private static string[] Lines(string text)
+{
+	return text.Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
+}
+
 private static int Count(string text, string part)
 {
-	return text.Split('\n').Count(l => l.TrimEnd('\r') == part);
+	return Lines(text).Count(l => l == part);
 }
 
 [Fact]
@@ -82,7 +87,7 @@ public void ClearIsAcceptedAndTheShellGoesOn()
 [Fact]
 public void LanguageCommandsSwitchThePrompt()
 {
-	string[] prompts = Run("rus", "eng", "рус", "инг", "exit").Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.StartsWith("--Вы находитесь в корне") || l == "--You are on the root--").ToArray();
+	string[] prompts = Lines(Run("rus", "eng", "рус", "инг", "exit")).Where(l => l.StartsWith("--Вы находитесь в корне") || l == "--You are on the root--").ToArray();
 	Assert.Equal(new[] { "--You are on the root--", "--Вы находитесь в корне программы--", "--You are on the root--", "--Вы находитесь в корне программы--", "--You are on the root--" }, prompts);
 }
 
