@@ -37,7 +37,7 @@ public static System.ConsoleColor IntToConsoleColor(int c)
 
 public static void Initialize()
 {
-	__InitModule(); return;
+	__InitModule();
 }
 
 public static void __InitModule()

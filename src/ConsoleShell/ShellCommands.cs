@@ -16,7 +16,6 @@ public static int language,col;
 /// </summary>
 public static string BrowseRoot(string a)
 {
-	string imp = "";
 	// The argument is the command that opened the menu, such as "open", so the loop runs at least
 	// once unless it is exactly "root".
 	while (a != "root")
@@ -70,10 +69,9 @@ public static string BrowseRoot(string a)
 			
 		}
 		
-		imp = "";
 	}
 	
-	return imp;
+	return "";
 }
 
 /// <summary>
@@ -81,7 +79,6 @@ public static string BrowseRoot(string a)
 /// </summary>
 public static string rootRus(string a)
 {
-	string imp = "";
 	while (a != "домой")
 	{
 		
@@ -132,10 +129,9 @@ public static string rootRus(string a)
 			
 		}
 		
-		imp = "";
 	}
 	
-	return imp;
+	return "";
 }
 
 /// <summary>
@@ -144,7 +140,6 @@ public static string rootRus(string a)
 /// </summary>
 public static string colorT()
 {
-	string s = "";
 	if (ShellCommands.enter != "root")
 	{
 		
@@ -196,7 +191,7 @@ public static string colorT()
 			PABCSystem.PABCSystem.Writeln((object)ShellCommands.col);
 			// Only 1 to 15 is accepted. Anything else, including 0 (black), resets col to 15, so
 			// "20" gives 15.
-			if ((ShellCommands.col > 0 ? 1 : 0) != 0 & (ShellCommands.col < 16 ? 1 : 0) != 0)
+			if (ShellCommands.col > 0 && ShellCommands.col < 16)
 			{
 				PABCSystem.PABCSystem.Writeln((object)"-- Color install --");
 			}
@@ -208,12 +203,8 @@ public static string colorT()
 		}
 		
 	}
-	else
-	{
-		s = "";
-	}
 	
-	return s;
+	return "";
 }
 
 /// <summary>
@@ -221,7 +212,6 @@ public static string colorT()
 /// </summary>
 public static string colorTRus()
 {
-	string s = "";
 	if (ShellCommands.enter != "root")
 	{
 		
@@ -266,7 +256,7 @@ public static string colorTRus()
 		{
 			ShellCommands.col = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(ShellCommands.enter);
 			PABCSystem.PABCSystem.Writeln((object)ShellCommands.col);
-			if ((ShellCommands.col > 0 ? 1 : 0) != 0 & (ShellCommands.col < 16 ? 1 : 0) != 0)
+			if (ShellCommands.col > 0 && ShellCommands.col < 16)
 			{
 				PABCSystem.PABCSystem.Writeln((object)"-- Цвет установлен --");
 			}
@@ -278,12 +268,8 @@ public static string colorTRus()
 		}
 		
 	}
-	else
-	{
-		s = "";
-	}
 	
-	return s;
+	return "";
 }
 
 /// <summary>
@@ -494,7 +480,6 @@ public static void RunShell()
 		
 	}
 	
-	return;
 }
 
 public static bool Initialized;
@@ -510,15 +495,14 @@ public static void StartUp()
 		
 		ShellCommands.Initialized = true;
 		PABCSystem.PABCSystem.IsConsoleApplication = true;
-		PABCSystem.PABCSystem.__CONFIG__.Add("locale",(object)"ru");
-		PABCSystem.PABCSystem.__CONFIG__.Add("full_locale",(object)"ru-RU");
+		PABCSystem.PABCSystem.__CONFIG__.Add("locale","ru");
+		PABCSystem.PABCSystem.__CONFIG__.Add("full_locale","ru-RU");
 		PABCSystem_implementation______.PABCSystem_implementation______.ae();
 		PABCExtensions_implementation______.PABCExtensions_implementation______.ag();
 		// Kept last because it may halt the process when IO redirection is detected.
 		CRT_implementation______.CRT_implementation______.Initialize();
 	}
 	
-	return;
 }
 
 /// <summary>
